@@ -15,6 +15,53 @@ namespace ASP
             Server.ScriptTimeout = 30000000;
         }
 
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            __BuildControlTree(this);
+        }
+
+        private void __BuildControlTree(tablet_senddatapgtablet_aspx page)
+        {
+            IParserAccessor parser = page;
+            parser.AddParsedSubObject(new LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
+            parser.AddParsedSubObject(__BuildControlHead1());
+            parser.AddParsedSubObject(new LiteralControl("\r\n<body>\r\n    "));
+            parser.AddParsedSubObject(__BuildControlform1());
+            parser.AddParsedSubObject(new LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+
+        private HtmlForm __BuildControlform1()
+        {
+            HtmlForm form = new HtmlForm();
+            form1 = form;
+            form.ID = "form1";
+            IParserAccessor parser = form;
+            foreach (Control control in new Control[] {
+                __BuildControlhidFlag(), __BuildControl__control5(), __BuildControlsmSendDataPG(), __BuildControl__control6(),
+                __BuildControlPopupHeader1(), __BuildControl__control7(), __BuildControlhdWinWidth(), __BuildControl__control8(),
+                __BuildControlhdWinHeight(), __BuildControl__control9(), __BuildControlhdBank(), __BuildControl__control10(),
+                __BuildControlhdUrl(), __BuildControl__control11(), __BuildControlhdManagerId(), __BuildControl__control12(),
+                __BuildControlhdTransactionId(), __BuildControl__control13(), __BuildControlhdKey(), __BuildControl__control14(),
+                __BuildControlhdProduct(), __BuildControl__control15(), __BuildControlhdUserGroupId(), __BuildControl__control16(),
+                __BuildControlhdUserID(), __BuildControl__control17(), __BuildControlhdInterfaceType(), __BuildControl__control18(),
+                __BuildControlhdContent(), __BuildControl__control19(), __BuildControlhdAgencyDetails(), __BuildControl__control20(),
+                __BuildControltrPaymentOption(), __BuildControl__control74(),
+                new LiteralControl("<table>"), __BuildControltrPaymentOptionLabel(), new LiteralControl("</table>"), __BuildControl__control79(),
+                __BuildControltrPaymentDetails(), __BuildControl__control124(), __BuildControl__control125(),
+                __BuildControltrFundAvailable(), __BuildControl__control132(), __BuildControl__control133(),
+                new LiteralControl("<table>"), __BuildControltrSIBFundAvailable(), new LiteralControl("</table>"), __BuildControl__control140(),
+                __BuildControl__control141(), __BuildControl__control142(), __BuildControltrAmtLedger(), __BuildControl__control148(),
+                __BuildControltrAvailBal(), __BuildControl__control154(), __BuildControl__control156(),
+                new LiteralControl("</table>\r\n                        </div>\r\n            </div>\r\n        </div>\r\n    ") })
+                parser.AddParsedSubObject(control);
+            return form;
+        }
+
+        private void __PageInspector_SetTraceData(object[] parameters)
+        {
+        }
+
         #region Head
         private HtmlMeta __BuildControl__control2()
         {

@@ -12,23 +12,6 @@ namespace ASP
 {
     public partial class tablet_senddatapgtablet_aspx : FT.PaymentGateway.SendDataPG, System.Web.IHttpHandler
     {        
-            protected System.Web.UI.WebControls.RadioButton rdNetBanking;
-            protected System.Web.UI.HtmlControls.HtmlGenericControl trPaymentOption;
-            protected System.Web.UI.WebControls.RadioButton rdDebitCard;
-            protected System.Web.UI.WebControls.RadioButton rdUPI;
-            protected System.Web.UI.WebControls.Label lblPaymentOption;
-            protected System.Web.UI.HtmlControls.HtmlTableRow trPaymentOptionLabel;
-            protected System.Web.UI.HtmlControls.HtmlGenericControl Label2;
-            protected System.Web.UI.WebControls.DropDownList cmbPeriodicity;
-            protected System.Web.UI.HtmlControls.HtmlGenericControl bank;
-            protected System.Web.UI.WebControls.DropDownList cmbBank;
-            protected System.Web.UI.HtmlControls.HtmlGenericControl trBank;
-            protected System.Web.UI.HtmlControls.HtmlGenericControl lblGateway;
-            protected System.Web.UI.WebControls.DropDownList cmbGateway;
-            protected System.Web.UI.HtmlControls.HtmlGenericControl trPGGateway;
-            protected FTWebControl.FTWebLabel bank1;
-            protected System.Web.UI.WebControls.DropDownList cmbMappedBank;
-
             private RadioButton __BuildControlrdNetBanking()
             {
                 rdNetBanking = new RadioButton();
@@ -67,6 +50,11 @@ namespace ASP
                 rdUPI.TabIndex = 17;
                 rdUPI.CheckedChanged += rdPaymentOption_CheckChanged;
                 return rdUPI;
+            }
+
+            private LiteralControl __BuildControl__control70()
+            {
+                return new LiteralControl("\r\n                            <span>\r\n                                ");
             }
 
             private HtmlGenericControl __BuildControltrPaymentOption()

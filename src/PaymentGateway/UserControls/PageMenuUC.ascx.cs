@@ -1,0 +1,9 @@
+namespace ASP
+{
+    /// <summary>
+    /// ~/UserControls/PageMenuUC.ascx: the site's page menu; the tablet page declares it and never builds it.
+    /// </summary>
+    public class usercontrols_pagemenumuc_ascx : System.Web.UI.UserControl
+    {
+    }
+}
