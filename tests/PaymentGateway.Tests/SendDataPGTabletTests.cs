@@ -97,6 +97,7 @@ public sealed class SendDataPGTabletTests(SiteFixture site)
         await page.Click("btnGetFundAvailable", "Check");
 
         Assert.Equal("25000.50", page.Value("txtFundAvail"));
+        Assert.True(page.IsShown("trFundAvailable"));
     }
 
     [Fact]
@@ -112,6 +113,7 @@ public sealed class SendDataPGTabletTests(SiteFixture site)
         Assert.Equal("80000.50", page.Value("txtSIBFundAvail"));
         Assert.True(page.IsShown("trAmtLedger"));
         Assert.True(page.IsShown("trAvailBal"));
+        Assert.True(page.IsShown("trSIBFundAvailable"));
         Assert.DoesNotContain("alert(", page.Html);
     }
 

@@ -104,10 +104,7 @@ namespace FT.PaymentGateway
 
         private static void ShowRow(HtmlControl row, bool show)
         {
-            if (show)
-                row.Style.Remove("display");
-            else
-                row.Style["display"] = "none";
+            row.Attributes["style"] = show ? "" : "display: none";
         }
     }
 }
