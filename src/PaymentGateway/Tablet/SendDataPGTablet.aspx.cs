@@ -26,7 +26,7 @@ namespace ASP
             IParserAccessor parser = page;
             parser.AddParsedSubObject(new LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
             parser.AddParsedSubObject(__BuildControlHead1());
-            parser.AddParsedSubObject(new LiteralControl("\r\n<body>\r\n    "));
+            parser.AddParsedSubObject(new LiteralControl("\r\n<body>\r\n    <script type=\"text/javascript\" src=\"SendDataPGTablet.js\"></script>\r\n    "));
             parser.AddParsedSubObject(__BuildControlform1());
             parser.AddParsedSubObject(new LiteralControl("\r\n</body>\r\n</html>\r\n"));
         }
