@@ -90,9 +90,11 @@ namespace FT.PaymentGateway
             ShowRow(trAvailBal, true);
         }
 
+        private DataSet data;
+
         private DataRow[] GetRows(string table, string filter, params string[] values)
         {
-            DataSet data = JsonConvert.DeserializeObject<DataSet>(File.ReadAllText(Server.MapPath("~/App_Data/PaymentGateway.json")));
+            data = data ?? JsonConvert.DeserializeObject<DataSet>(File.ReadAllText(Server.MapPath("~/App_Data/PaymentGateway.json")));
             return data.Tables[table].Select(string.Format(filter, Array.ConvertAll(values, value => (value ?? "").Replace("'", "''"))));
         }
 
