@@ -1,6 +1,7 @@
 #!/bin/bash
 # Serves the site: nginx on 127.0.0.1:${PORT:-8080} in front of fastcgi-mono-server4 on 127.0.0.1:${FASTCGI_PORT:-9000}.
-# Build first (dotnet build src). Stays in the foreground; Ctrl-C or SIGTERM stops both servers.
+# Build first (dotnet build src). Stays in the foreground; Ctrl-C or SIGTERM stops both servers, and when one
+# of them ends (a port already taken, say) the other is stopped and the script ends with its status.
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
@@ -45,4 +46,4 @@ FASTCGI=$!
 nginx -e "$TEMP/error.log" -c "$TEMP/nginx.conf" &
 NGINX=$!
 echo "Serving http://127.0.0.1:$PORT/Tablet/SendDataPGTablet.aspx?UserID=C001"
-wait
+wait -n

@@ -21,6 +21,19 @@ public sealed class SendDataPGTabletTests(SiteFixture site)
     }
 
     [Fact]
+    public void Start_WithItsPortTaken_EndsWithAnError()
+    {
+        using var run = SiteFixture.Run(site.Root, new Uri(site.PageUrl).Port, SiteFixture.FreePorts(1)[0]);
+
+        var ended = run.WaitForExit(30000);
+        if (!ended)
+            run.Kill(entireProcessTree: true);
+
+        Assert.True(ended);
+        Assert.NotEqual(0, run.ExitCode);
+    }
+
+    [Fact]
     public async Task PaymentOption_ListsThatOptionsBanksOrGatewaysAndClearsMappedBanks()
     {
         var page = await Open();

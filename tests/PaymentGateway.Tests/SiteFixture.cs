@@ -18,22 +18,9 @@ public sealed class SiteFixture : IDisposable
         Root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(Root, "run.sh")))
             Root = Path.GetDirectoryName(Root)!;
-        var listeners = new[] { new TcpListener(IPAddress.Loopback, 0), new TcpListener(IPAddress.Loopback, 0) };
-        foreach (var listener in listeners)
-            listener.Start();
-        var ports = listeners.Select(listener => ((IPEndPoint)listener.LocalEndpoint).Port).ToArray();
-        foreach (var listener in listeners)
-            listener.Stop();
+        var ports = FreePorts(2);
         PageUrl = $"http://127.0.0.1:{ports[0]}/Tablet/SendDataPGTablet.aspx";
-
-        var start = new ProcessStartInfo("bash", Path.Combine(Root, "run.sh")) { RedirectStandardOutput = true, RedirectStandardError = true };
-        start.Environment["PORT"] = ports[0].ToString();
-        start.Environment["FASTCGI_PORT"] = ports[1].ToString();
-        site = Process.Start(start)!;
-        site.OutputDataReceived += (_, _) => { };
-        site.ErrorDataReceived += (_, _) => { };
-        site.BeginOutputReadLine();
-        site.BeginErrorReadLine();
+        site = Run(Root, ports[0], ports[1]);
 
         using var http = new HttpClient();
         for (var waited = Stopwatch.StartNew(); ; Thread.Sleep(500))
@@ -47,6 +34,31 @@ public sealed class SiteFixture : IDisposable
             {
             }
         }
+    }
+
+    public static int[] FreePorts(int count)
+    {
+        var listeners = Enumerable.Range(0, count).Select(_ => new TcpListener(IPAddress.Loopback, 0)).ToArray();
+        foreach (var listener in listeners)
+            listener.Start();
+        var ports = listeners.Select(listener => ((IPEndPoint)listener.LocalEndpoint).Port).ToArray();
+        foreach (var listener in listeners)
+            listener.Stop();
+        return ports;
+    }
+
+    /// <summary>Starts run.sh in root with the page on port and FastCGI on fastCgiPort.</summary>
+    public static Process Run(string root, int port, int fastCgiPort)
+    {
+        var start = new ProcessStartInfo("bash", Path.Combine(root, "run.sh")) { RedirectStandardOutput = true, RedirectStandardError = true };
+        start.Environment["PORT"] = port.ToString();
+        start.Environment["FASTCGI_PORT"] = fastCgiPort.ToString();
+        var run = Process.Start(start)!;
+        run.OutputDataReceived += (_, _) => { };
+        run.ErrorDataReceived += (_, _) => { };
+        run.BeginOutputReadLine();
+        run.BeginErrorReadLine();
+        return run;
     }
 
     public void Dispose()
