@@ -100,6 +100,10 @@ public sealed class SendDataPGTabletTests(SiteFixture site)
         Assert.False(page.IsShown("trSIBFundAvailable"));
         Assert.False(page.IsShown("trAmtLedger"));
         Assert.False(page.IsShown("trAvailBal"));
+
+        await page.Choose("cmbMappedBank", "SIB");
+        Assert.True(page.IsShown("trSIBFundAvailable"));
+        Assert.Equal("", page.Value("txtSIBFundAvail"));
     }
 
     [Fact]
@@ -131,7 +135,7 @@ public sealed class SendDataPGTabletTests(SiteFixture site)
     }
 
     [Fact]
-    public async Task HoldExpiryDate_RendersTodayWithHoldChecked()
+    public async Task HoldExpiryDate_RendersTodayWithHoldCheckedAndStaysHiddenForRelease()
     {
         var page = await Open();
 
@@ -142,6 +146,10 @@ public sealed class SendDataPGTabletTests(SiteFixture site)
         Assert.Contains("readonly=\"readonly\"", date);
         Assert.Contains("tabindex=\"8\"", date);
         Assert.True(page.IsShown("trExpiryDate"));
+
+        await page.Post("cmbBank", ("cmbBank", "SIB"), ("HoldRelease", "rdUnlien"));
+        Assert.Contains("checked", page.Tag("rdUnlien"));
+        Assert.False(page.IsShown("trExpiryDate"));
     }
 
     [Fact]

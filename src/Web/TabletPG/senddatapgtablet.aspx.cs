@@ -23,6 +23,7 @@ namespace FT.PaymentGateway
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            ShowRow(trExpiryDate, rdLien.Checked);
             if (IsPostBack)
                 return;
             hdUserID.Value = Request.QueryString["UserID"];
@@ -65,6 +66,7 @@ namespace FT.PaymentGateway
             ddlBankacct.Items.Clear();
             FillList(ddlBankacct, GetRows("BankAccount", "UserID = '{0}' AND MappedBankCode = '{1}'", hdUserID.Value, cmbMappedBank.SelectedValue), "AccountNo", "AccountNo");
             ShowRow(trSIBFundAvailable, GetRows("MappedBank", "MappedBankCode = '{0}' AND BalanceEnquiry = true", cmbMappedBank.SelectedValue).Length > 0);
+            txtSIBFundAvail.Value = "";
             ShowRow(trAmtLedger, false);
             ShowRow(trAvailBal, false);
         }
