@@ -16,7 +16,7 @@ namespace FT.PaymentGateway {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::ASP.usercontrols_pagemenumuc_ascx PageMenuUC1;
+        protected global::ASP.usercontrols_pagemenuuc_ascx PageMenuUC1;
         
         /// <summary>
         /// CustArea11 control.
