@@ -20,8 +20,7 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtFundAvail()
         {
             System.Web.UI.HtmlControls.HtmlInputText __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((System.Web.UI.HtmlControls.HtmlInputText)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputText))));
             }
@@ -53,8 +52,7 @@ namespace ASP
         private FTWebControl.FTWebButton __BuildControlbtnGetFundAvailable()
         {
             FTWebControl.FTWebButton __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebButton))));
             }
@@ -66,7 +64,7 @@ namespace ASP
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.CssClass = "btn1";
             __ctrl.ID = "btnGetFundAvailable";
-            __ctrl.TabIndex = ((short)(9));
+            __ctrl.TabIndex = 9;
             __ctrl.Text = "Check";
             __ctrl.Click += new System.EventHandler(this.btnGetFundAvailable_ServerClick);
             __PageInspector_SetTraceData(new object[] {__ctrl, null, 16138, 143, false});
@@ -152,8 +150,7 @@ namespace ASP
         private FTWebControl.FTWebLabel __BuildControlFTWebLabel1()
         {
             FTWebControl.FTWebLabel __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
@@ -182,8 +179,7 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtSIBFundAvail()
         {
             System.Web.UI.HtmlControls.HtmlInputText __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((System.Web.UI.HtmlControls.HtmlInputText)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputText))));
             }
@@ -217,8 +213,7 @@ namespace ASP
         private FTWebControl.FTWebButton __BuildControlbtnGetSIBFundAvailable()
         {
             FTWebControl.FTWebButton __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebButton))));
             }
@@ -230,7 +225,7 @@ namespace ASP
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.CssClass = "btn mL5";
             __ctrl.ID = "btnGetSIBFundAvailable";
-            __ctrl.TabIndex = ((short)(9));
+            __ctrl.TabIndex = 9;
             __ctrl.Text = "Check Balance";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Click += new System.EventHandler(this.lnkCheckBlkAmt_Click);
@@ -289,8 +284,7 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControltrSIBFundAvailable()
         {
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((System.Web.UI.HtmlControls.HtmlTableRow)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow))));
             }
@@ -349,8 +343,7 @@ namespace ASP
         private FTWebControl.FTWebLabel __BuildControlftwlAmtLedger()
         {
             FTWebControl.FTWebLabel __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
@@ -408,8 +401,7 @@ namespace ASP
         private FTWebControl.FTWebLabel __BuildControlftwlAmtLedgerVal()
         {
             FTWebControl.FTWebLabel __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
@@ -468,8 +460,7 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControltrAmtLedger()
         {
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((System.Web.UI.HtmlControls.HtmlTableRow)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow))));
             }
@@ -508,8 +499,7 @@ namespace ASP
         private FTWebControl.FTWebLabel __BuildControlftwlAvailBal()
         {
             FTWebControl.FTWebLabel __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
@@ -567,8 +557,7 @@ namespace ASP
         private FTWebControl.FTWebLabel __BuildControlftwlAvailBalVal()
         {
             FTWebControl.FTWebLabel __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
@@ -627,8 +616,7 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControltrAvailBal()
         {
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl;
-            System.IServiceProvider __serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
-            if ((__serviceProvider != null))
+            if (System.Web.HttpRuntime.WebObjectActivator != null)
             {
                 __ctrl = ((System.Web.UI.HtmlControls.HtmlTableRow)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow))));
             }
