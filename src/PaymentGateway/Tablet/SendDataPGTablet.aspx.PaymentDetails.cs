@@ -55,7 +55,7 @@ namespace ASP
                 @__ctrl = new global::FTWebControl.FTWebLabel();
             }
             this.lblSelBankAcct = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSelBankAcct";
             @__ctrl.Text = "Account No:";
             __PageInspector_SetTraceData( new object[] {@__ctrl, null, 13757, 88, false} );
@@ -361,10 +361,10 @@ namespace ASP
             this.DateTimePickerUC1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "DateTimePickerUC1";
-            ((global::DateTimePickerUC)(@__ctrl)).Enabled = "N";
-            ((global::DateTimePickerUC)(@__ctrl)).DateFormat = "dd-MM-yyyy";
-            ((global::DateTimePickerUC)(@__ctrl)).ReadOnly = "Y";
-            ((global::DateTimePickerUC)(@__ctrl)).tabindex = "8";
+            @__ctrl.Enabled = "N";
+            @__ctrl.DateFormat = "dd-MM-yyyy";
+            @__ctrl.ReadOnly = "Y";
+            @__ctrl.tabindex = "8";
             __PageInspector_SetTraceData( new object[] {@__ctrl, null, 15157, 124, false} );
             return @__ctrl;
         }

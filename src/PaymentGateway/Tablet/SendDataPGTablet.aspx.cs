@@ -75,7 +75,7 @@ namespace ASP
         {
             FTWebLiteral literal = new FTWebLiteral();
             lblBrokerAc = literal;
-            ((Control)literal).ID = "lblBrokerAc";
+            literal.ID = "lblBrokerAc";
             literal.Text = "PaymentGateway-To Broker Account";
             return literal;
         }
@@ -156,9 +156,9 @@ namespace ASP
         {
             usercontrols_popupheader_ascx popupHeader = new usercontrols_popupheader_ascx();
             PopupHeader1 = popupHeader;
-            ((UserControl)popupHeader).InitializeAsUserControl(this.Page);
-            ((Control)popupHeader).ID = "PopupHeader1";
-            ((Control)popupHeader).Visible = false;
+            popupHeader.InitializeAsUserControl(this.Page);
+            popupHeader.ID = "PopupHeader1";
+            popupHeader.Visible = false;
             return popupHeader;
         }
 
